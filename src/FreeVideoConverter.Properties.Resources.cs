@@ -38,8 +38,7 @@ namespace VideoToAviConverter.Properties {
                     // The base name must match the embedded .resources name, namespace included;
                     // if the root namespace or file is renamed without regenerating, every lookup
                     // below throws MissingManifestResourceException.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("VideoToAviConverter.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("VideoToAviConverter.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
